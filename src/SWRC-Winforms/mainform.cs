@@ -67,7 +67,7 @@ namespace WELRONIA.Mivedex.SWRC
                     }
                     ConfigData.WiperUPRelay = ConfigurationData.Relay.None;
                     ConfigData.WiperDownRelay = ConfigurationData.Relay.None;
-                    configurationDataBindingSource.ResetCurrentItem();
+                    configurationDataBindingSource.ResetBindings(false);
                     break;
                 case ConfigurationData.WiperContactType.UpDown:
                     comboBoxInterval1Relay.Enabled = false;
@@ -82,7 +82,7 @@ namespace WELRONIA.Mivedex.SWRC
                     ConfigData.WiperInterval1Relay = ConfigurationData.Relay.None;
                     ConfigData.WiperLevel1Relay = ConfigurationData.Relay.None;
                     ConfigData.WiperLevel2Relay = ConfigurationData.Relay.None;
-                    configurationDataBindingSource.ResetCurrentItem();
+                    configurationDataBindingSource.ResetBindings(false);
                     break;
                 default:
                     break;
@@ -360,7 +360,7 @@ namespace WELRONIA.Mivedex.SWRC
                 default:
                     break;
             }
-            configurationDataBindingSource.ResetCurrentItem();
+            configurationDataBindingSource.ResetBindings(false);
         }
 
         private void loadUploadToolStripMenuItem_Click(object sender, EventArgs e)
@@ -382,7 +382,7 @@ namespace WELRONIA.Mivedex.SWRC
                 default:
                     break;
             }
-            configurationDataBindingSource.ResetCurrentItem();
+            configurationDataBindingSource.ResetBindings(false);
         }
 
         private void uploadCurrentToolStripMenuItem_Click(object sender, EventArgs e)
@@ -422,7 +422,6 @@ namespace WELRONIA.Mivedex.SWRC
             comPort.Parity = Parity.None;
             comPort.DataReceived += comPort_DataReceived;
             comPort.ReadBufferSize = 48;
-            comPort.ReceivedBytesThreshold = comPort.ReadBufferSize;
         }
 
         void comPort_DataReceived(object sender, SerialDataReceivedEventArgs e)

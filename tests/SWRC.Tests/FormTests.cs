@@ -1,0 +1,72 @@
+using System.Linq;
+using System.Windows.Forms;
+using WELRONIA.Mivedex.SWRC;
+using Xunit;
+
+namespace SWRC.Tests
+{
+    public class FormTests : Ui
+    {
+        [Fact]
+        public void StartShowsTheDefaults()
+        {
+            Assert.All(this.RelayCombos(), combo => Assert.Equal("None", combo.Text));
+            Assert.True(this.Get<RadioButton>("radioButtonBlinkerControllButton").Checked);
+            Assert.True(this.Get<RadioButton>("radioButtonWarningBlinkerFunctionButton").Checked);
+            Assert.True(this.Get<RadioButton>("radioButtonWiperControlledOver4Contacts").Checked);
+            Assert.False(this.Get<ComboBox>("comboBoxUpRelay").Enabled);
+            Assert.False(this.Get<ComboBox>("comboBoxDownRelay").Enabled);
+            Assert.True(this.Get<ComboBox>("comboBoxInterval1Relay").Enabled);
+        }
+
+        [Fact]
+        public void UpDownRadioSetsTheWiperContactAndItsRelays()
+        {
+            this.ShowTab("tabPageWiper");
+            this.Get<ComboBox>("comboBoxLevel1Relay").SelectedIndex = 5;
+            Assert.Equal(ConfigurationData.Relay.K5, this.Config.WiperLevel1Relay);
+
+            this.Get<RadioButton>("radioButtonWiperControlledOverUpDown").PerformClick();
+
+            Assert.Equal(ConfigurationData.WiperContactType.UpDown, this.Config.WiperContact);
+            Assert.True(this.Get<ComboBox>("comboBoxUpRelay").Enabled);
+            Assert.True(this.Get<ComboBox>("comboBoxDownRelay").Enabled);
+            Assert.False(this.Get<ComboBox>("comboBoxInterval1Relay").Enabled);
+            Assert.False(this.Get<ComboBox>("comboBoxLevel1Relay").Enabled);
+            Assert.False(this.Get<ComboBox>("comboBoxLevel2Relay").Enabled);
+            Assert.Equal(ConfigurationData.Relay.None, this.Config.WiperLevel1Relay);
+            Assert.Equal("None", this.Get<ComboBox>("comboBoxLevel1Relay").Text);
+        }
+
+        [Fact]
+        public void LanguageChangesTextsAndKeepsValues()
+        {
+            this.ShowTab("tabPageLight");
+            this.Get<ComboBox>("comboBox3").SelectedIndex = 3;
+            this.Get<RadioButton>("radioButtonWiperControlledOverUpDown").PerformClick();
+
+            this.Click("germanToolStripMenuItem");
+            Assert.Equal("Licht", this.Get<TabPage>("tabPageLight").Text);
+            Assert.Equal("Relais Fernlicht:", this.Get<Label>("label3").Text);
+            Assert.Equal("Schalter", this.Get<RadioButton>("radioButton4").Text);
+            Assert.Equal("Datei", this.Get<ToolStripMenuItem>("fileToolStripMenuItem").Text);
+            Assert.Equal("Deutsch", this.Get<ToolStripMenuItem>("germanToolStripMenuItem").Text);
+            Assert.Equal("K3", this.Get<ComboBox>("comboBox3").Text);
+            Assert.True(this.Get<RadioButton>("radioButtonWiperControlledOverUpDown").Checked);
+            Assert.True(this.Get<ComboBox>("comboBoxUpRelay").Enabled);
+            Assert.False(this.Get<ComboBox>("comboBoxLevel1Relay").Enabled);
+
+            this.Click("englishToolStripMenuItem");
+            Assert.Equal("Light", this.Get<TabPage>("tabPageLight").Text);
+            Assert.Equal("High beam relay:", this.Get<Label>("label3").Text);
+            Assert.Equal("File", this.Get<ToolStripMenuItem>("fileToolStripMenuItem").Text);
+            Assert.Equal("K3", this.Get<ComboBox>("comboBox3").Text);
+        }
+
+        private ComboBox[] RelayCombos()
+        {
+            return typeof(ConfigurationForm).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Where(field => field.FieldType == typeof(ComboBox)).Select(field => (ComboBox)field.GetValue(this.form)).ToArray();
+        }
+    }
+}
