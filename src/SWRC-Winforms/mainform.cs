@@ -135,7 +135,7 @@ namespace WELRONIA.Mivedex.SWRC
             groupBoxWipeWashPumpCount.ValueMember = "WipeWashPump";
 
             groupBoxFlashFunction.DataSource = ConfigData;
-            groupBoxFlashFunction.ValueMember = "HighBeamFunction";
+            groupBoxFlashFunction.ValueMember = "HighBeamComboFunction";
 
             groupBoxDimmedHeadlightStatus.DataSource = ConfigData;
             groupBoxDimmedHeadlightStatus.ValueMember = "DimmedHeadlightsStatus";
@@ -325,7 +325,7 @@ namespace WELRONIA.Mivedex.SWRC
                     ConfigData.WipeWashPumpFront2 = ConfigurationData.Relay.None;
                     ConfigData.WipeWashPumpBack1 = ConfigurationData.Relay.None;
                     ConfigData.WipeWashPumpBack2 = ConfigurationData.Relay.None;
-                    if (UsedRelays.ContainsKey("K13") || UsedRelays.ContainsKey("K14") || UsedRelays.ContainsKey("K15") || UsedRelays.ContainsKey("K16"))
+                    if (UsedRelays.ContainsValue("K13") || UsedRelays.ContainsValue("K14") || UsedRelays.ContainsValue("K15") || UsedRelays.ContainsValue("K16"))
                     {
                         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(this.GetType());
                         MessageBox.Show(resources.GetString("PumpRelayAlredyUsedBox", System.Threading.Thread.CurrentThread.CurrentUICulture));

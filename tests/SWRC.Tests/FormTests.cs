@@ -63,6 +63,47 @@ namespace SWRC.Tests
             Assert.Equal("K3", this.Get<ComboBox>("comboBox3").Text);
         }
 
+        [Fact]
+        public void ARelayThatAnotherComboUsesIsRefused()
+        {
+            this.Get<ComboBox>("comboBoxLeftBlinkerRelay").SelectedIndex = 4;
+            this.Get<ComboBox>("comboBox6").SelectedIndex = 2;
+            this.Get<ComboBox>("comboBoxWarningBlinkerRelay").SelectedIndex = 0;
+
+            Assert.Equal(new[] { "This relay is already used by another function." },
+                Answer(() => this.Get<ComboBox>("comboBox6").SelectedIndex = 4));
+
+            Assert.Equal("K2", this.Get<ComboBox>("comboBox6").Text);
+            Assert.Equal(ConfigurationData.Relay.K2, this.Config.BlinkerRightRelay);
+            Assert.Equal(ConfigurationData.Relay.K4, this.Config.BlinkerLeftRelay);
+        }
+
+        [Fact]
+        public void AndOrSetsTheHighBeamComboFunctionOnly()
+        {
+            this.ShowTab("tabPageLight");
+            this.Get<RadioButton>("radioButtonHighBeamFunctionOr").PerformClick();
+            Assert.Equal(ConfigurationData.HighBeamFunctionType.HighOrLowBeam, this.Config.HighBeamComboFunction);
+
+            this.Get<RadioButton>("radioButtonHighBeamFunctionAnd").PerformClick();
+            Assert.Equal(ConfigurationData.HighBeamFunctionType.HighAndLowBeam, this.Config.HighBeamComboFunction);
+            Assert.Equal(ConfigurationData.FunctionType.Button, this.Config.HighBeamFunction);
+            Assert.True(this.Get<RadioButton>("radioButton3").Checked);
+        }
+
+        [Fact]
+        public void SinglePumpWarnsWhenAnotherFunctionHoldsK13()
+        {
+            this.ShowTab("tabPageGeneral");
+            this.Get<ComboBox>("comboBox2").SelectedIndex = 13;
+            this.ShowTab("tabPageWipeWash");
+
+            Assert.Equal(new[] { "A single pump uses the relays K13 to K16, and one of them is already used by another function." },
+                Answer(() => this.Get<RadioButton>("radioButton16").PerformClick()));
+            Assert.Equal(ConfigurationData.WipeWashPumpType.SinglePump, this.Config.WipeWashPump);
+            Assert.False(this.Get<ComboBox>("comboBoxFrontPump1").Enabled);
+        }
+
         private ComboBox[] RelayCombos()
         {
             return typeof(ConfigurationForm).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
