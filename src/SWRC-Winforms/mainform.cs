@@ -447,14 +447,25 @@ namespace WELRONIA.Mivedex.SWRC
             commandChannel[1] = (byte)(commandChannel[0] ^ 0xFF);
             dataReceived = false;
             comPort.Write(commandChannel, 0, length);
-            receiveWait.Reset();
-            receiveWait.WaitOne(250);
+            byte[] receivedData = new byte[48];
+            int received = 0;
+            DateTime timeout = DateTime.Now.AddMilliseconds(250);
+            try
+            {
+                while (received < receivedData.Length)
+                {
+                    comPort.ReadTimeout = Math.Max(1, (int)(timeout - DateTime.Now).TotalMilliseconds);
+                    received += comPort.Read(receivedData, received, receivedData.Length - received);
+                }
+            }
+            catch (TimeoutException)
+            {
+            }
+            dataReceived = received == receivedData.Length;
             if (dataReceived)
             {
-                byte[] receivedData = new byte[48];
                 if (comPort.IsOpen)
                 {
-                    comPort.Read(receivedData, 0, receivedData.Length);
                     comPort.Close();
                 }
 

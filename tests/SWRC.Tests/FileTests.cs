@@ -8,7 +8,7 @@ namespace SWRC.Tests
 {
     public class FileTests : Ui
     {
-        private readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+        private readonly string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "config.xml");
 
         [Fact]
         public void SaveThenLoadBringsTheValuesBack()

@@ -62,6 +62,11 @@ namespace SWRC.Tests
         protected static List<string> Answer(Action action, FileDialog dialog = null, string file = null)
         {
             List<string> messages = new List<string>();
+            if (dialog != null)
+            {
+                // Mono's file dialog reads the files of the folder it shows, and blocks on the pipes in /tmp.
+                dialog.InitialDirectory = System.IO.Path.GetDirectoryName(file);
+            }
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
