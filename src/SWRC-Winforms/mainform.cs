@@ -310,6 +310,10 @@ namespace WELRONIA.Mivedex.SWRC
 
         private void radioButton16_CheckedChanged(object sender, EventArgs e)
         {
+            if (!((RadioButton)sender).Checked)
+            {
+                return;
+            }
             switch (ConfigData.WipeWashPump)
             {
                 case ConfigurationData.WipeWashPumpType.SinglePump:

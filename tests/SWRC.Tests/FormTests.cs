@@ -104,6 +104,18 @@ namespace SWRC.Tests
             Assert.False(this.Get<ComboBox>("comboBoxFrontPump1").Enabled);
         }
 
+        [Fact]
+        public void LeavingSinglePumpWarnsNotWhenNoOtherFunctionHoldsK13ToK16()
+        {
+            this.ShowTab("tabPageWipeWash");
+
+            Assert.Empty(Answer(() => this.Get<RadioButton>("radioButton16").PerformClick()));
+            Assert.Empty(Answer(() => this.Get<RadioButton>("radioButton17").PerformClick()));
+            Assert.Equal(ConfigurationData.WipeWashPumpType.MultiplePump, this.Config.WipeWashPump);
+            Assert.True(this.Get<ComboBox>("comboBoxFrontPump1").Enabled);
+            Assert.True(this.Get<ComboBox>("comboBoxBackPump2").Enabled);
+        }
+
         private ComboBox[] RelayCombos()
         {
             return typeof(ConfigurationForm).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
