@@ -990,7 +990,7 @@ namespace WELRONIA.Mivedex.SWRC
             // comboBoxUpRelay
             // 
             resources.ApplyResources(this.comboBoxUpRelay, "comboBoxUpRelay");
-            this.comboBoxUpRelay.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.configurationDataBindingSource, "WiperUPRelay", true));
+            this.comboBoxUpRelay.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.configurationDataBindingSource, "WiperUPRelay", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.comboBoxUpRelay.FormattingEnabled = true;
             this.comboBoxUpRelay.Items.AddRange(new object[] {
             resources.GetString("comboBoxUpRelay.Items"),

@@ -245,6 +245,10 @@ namespace WELRONIA.Mivedex.SWRC
             }
             catch (Exception e)
             {
+                if (comPort.IsOpen)
+                {
+                    comPort.Close();
+                }
                 MessageBox.Show(e.Message);
                 return false;
             }
@@ -444,57 +448,69 @@ namespace WELRONIA.Mivedex.SWRC
 
         public bool Download()
         {
-            const int length = 2;
-            comPort.Open();
-            byte[] commandChannel = new byte[length];
-            commandChannel[0] = 0x05;
-            commandChannel[1] = (byte)(commandChannel[0] ^ 0xFF);
-            dataReceived = false;
-            comPort.Write(commandChannel, 0, length);
-            byte[] receivedData = new byte[48];
-            int received = 0;
-            DateTime timeout = DateTime.Now.AddMilliseconds(250);
             try
             {
-                while (received < receivedData.Length)
+                const int length = 2;
+                comPort.Open();
+                byte[] commandChannel = new byte[length];
+                commandChannel[0] = 0x05;
+                commandChannel[1] = (byte)(commandChannel[0] ^ 0xFF);
+                dataReceived = false;
+                comPort.Write(commandChannel, 0, length);
+                byte[] receivedData = new byte[48];
+                int received = 0;
+                DateTime timeout = DateTime.Now.AddMilliseconds(250);
+                try
                 {
-                    comPort.ReadTimeout = Math.Max(1, (int)(timeout - DateTime.Now).TotalMilliseconds);
-                    received += comPort.Read(receivedData, received, receivedData.Length - received);
+                    while (received < receivedData.Length && DateTime.Now < timeout)
+                    {
+                        comPort.ReadTimeout = Math.Max(1, (int)(timeout - DateTime.Now).TotalMilliseconds);
+                        received += comPort.Read(receivedData, received, receivedData.Length - received);
+                    }
+                }
+                catch (TimeoutException)
+                {
+                }
+                dataReceived = received == receivedData.Length;
+                if (dataReceived)
+                {
+                    if (comPort.IsOpen)
+                    {
+                        comPort.Close();
+                    }
+
+                    dontCheckRelayUse = true;
+                    ConfigurationData tmpData = new ConfigurationData();
+                    tmpData.Decode(receivedData);
+                    this.configurationDataBindingSource.Clear();
+                    ConfigData = tmpData;
+                    this.configurationDataBindingSource.Add(ConfigData);
+                    configurationDataBindingSource.ResetBindings(true);
+                    dontCheckRelayUse = false;
+                    SetBindings();
+
+                    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(this.GetType());
+                    MessageBox.Show(resources.GetString("ReadConfigFinished", System.Threading.Thread.CurrentThread.CurrentUICulture));
+                }
+                else
+                {
+                    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(this.GetType());
+                    MessageBox.Show(resources.GetString("ReadConfigTimeout", System.Threading.Thread.CurrentThread.CurrentUICulture));
+
+                    if (comPort.IsOpen)
+                    {
+                        comPort.Close();
+                    }
                 }
             }
-            catch (TimeoutException)
-            {
-            }
-            dataReceived = received == receivedData.Length;
-            if (dataReceived)
+            catch (Exception e)
             {
                 if (comPort.IsOpen)
                 {
                     comPort.Close();
                 }
-
-                dontCheckRelayUse = true;
-                ConfigurationData tmpData = new ConfigurationData();
-                tmpData.Decode(receivedData);
-                this.configurationDataBindingSource.Clear();
-                ConfigData = tmpData;
-                this.configurationDataBindingSource.Add(ConfigData);
-                configurationDataBindingSource.ResetBindings(true);
-                dontCheckRelayUse = false;
-                SetBindings();
-
-                System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(this.GetType());
-                MessageBox.Show(resources.GetString("ReadConfigFinished", System.Threading.Thread.CurrentThread.CurrentUICulture));
-            }
-            else
-            {
-                System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(this.GetType());
-                MessageBox.Show(resources.GetString("ReadConfigTimeout", System.Threading.Thread.CurrentThread.CurrentUICulture));
-
-                if (comPort.IsOpen)
-                {
-                    comPort.Close();
-                }
+                MessageBox.Show(e.Message);
+                return false;
             }
 
             return true;

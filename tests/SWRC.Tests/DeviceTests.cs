@@ -101,5 +101,32 @@ namespace SWRC.Tests
             string message = Answer(() => this.Click("uploadCurrentToolStripMenuItem")).Single();
             Assert.NotEqual("The configuration was uploaded to the unit.", message);
         }
+
+        [Fact]
+        public void ReadBackFromAPortThatIsGoneShowsTheError()
+        {
+            using (new Pty())
+            {
+                this.ChoosePort(Pty.Link);
+            }
+            ConfigurationData before = this.Config;
+
+            string message = Answer(() => this.Click("loadUploadToolStripMenuItem")).Single();
+            Assert.NotEqual("The unit did not answer in time.", message);
+            Assert.Same(before, this.Config);
+        }
+
+        [Fact]
+        public void AUnitUnpluggedDuringReadBackTimesOutAndClosesThePort()
+        {
+            using (Pty pty = new Pty())
+            {
+                this.ChoosePort(Pty.Link);
+                pty.UnplugOnCommand();
+
+                Assert.Equal(new[] { "The unit did not answer in time." }, Answer(() => this.Click("loadUploadToolStripMenuItem")));
+                Assert.False(this.Get<System.IO.Ports.SerialPort>("comPort").IsOpen);
+            }
+        }
     }
 }

@@ -36,6 +36,9 @@ namespace SWRC.Tests
             Assert.False(this.Get<ComboBox>("comboBoxLevel2Relay").Enabled);
             Assert.Equal(ConfigurationData.Relay.None, this.Config.WiperLevel1Relay);
             Assert.Equal("None", this.Get<ComboBox>("comboBoxLevel1Relay").Text);
+
+            this.Get<ComboBox>("comboBoxUpRelay").SelectedIndex = 3;
+            Assert.Equal(ConfigurationData.Relay.K3, this.Config.WiperUPRelay);
         }
 
         [Fact]

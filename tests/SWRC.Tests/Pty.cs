@@ -11,7 +11,7 @@ namespace SWRC.Tests
     {
         public const string Link = "/dev/ttyUSB-SWRC-test";
         private const int O_RDWR = 2, O_NOCTTY = 0x100, O_NONBLOCK = 0x800, F_SETFL = 4;
-        private readonly int master;
+        private int master;
         private readonly int slave;
 
         public Pty()
@@ -46,6 +46,22 @@ namespace SWRC.Tests
                 Thread.Sleep(10);
             }
             return data.ToArray();
+        }
+
+        /// <summary>Closes the far end as soon as the first bytes arrive, as if the unit were pulled off.</summary>
+        public void UnplugOnCommand()
+        {
+            new Thread(() =>
+            {
+                byte[] buffer = new byte[256];
+                while (read(this.master, buffer, buffer.Length) <= 0)
+                {
+                    Thread.Sleep(1);
+                }
+                int unplugged = this.master;
+                this.master = -1;
+                close(unplugged);
+            }) { IsBackground = true }.Start();
         }
 
         public void Dispose()
