@@ -647,7 +647,7 @@ namespace WELRONIA.Mivedex.SWRC
             this.checkBoxFlashOverHighBeam.Name = "checkBoxFlashOverHighBeam";
             this.checkBoxFlashOverHighBeam.Tag = "";
             this.checkBoxFlashOverHighBeam.UseVisualStyleBackColor = true;
-            this.checkBoxFlashOverHighBeam.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxFlashOverHighBeam.CheckedChanged += new System.EventHandler(this.checkBoxFlashOverHighBeam_CheckedChanged);
             // 
             // label18
             // 
@@ -784,7 +784,7 @@ namespace WELRONIA.Mivedex.SWRC
             this.radioButton5.TabStop = true;
             this.radioButton5.Tag = "1";
             this.radioButton5.UseVisualStyleBackColor = true;
-            this.radioButton5.CheckedChanged += new System.EventHandler(this.radioButton6_CheckedChanged);
+            this.radioButton5.CheckedChanged += new System.EventHandler(this.radioButtonWiper0Position_CheckedChanged);
             // 
             // comboBoxWiper0
             // 
@@ -819,7 +819,7 @@ namespace WELRONIA.Mivedex.SWRC
             this.radioButton6.TabStop = true;
             this.radioButton6.Tag = "0";
             this.radioButton6.UseVisualStyleBackColor = true;
-            this.radioButton6.CheckedChanged += new System.EventHandler(this.radioButton6_CheckedChanged);
+            this.radioButton6.CheckedChanged += new System.EventHandler(this.radioButtonWiper0Position_CheckedChanged);
             // 
             // groupBoxWiperFunction
             // 
@@ -1261,7 +1261,7 @@ namespace WELRONIA.Mivedex.SWRC
             this.radioButton16.TabStop = true;
             this.radioButton16.Tag = "0";
             this.radioButton16.UseVisualStyleBackColor = true;
-            this.radioButton16.CheckedChanged += new System.EventHandler(this.radioButton16_CheckedChanged);
+            this.radioButton16.CheckedChanged += new System.EventHandler(this.radioButtonWipeWashPump_CheckedChanged);
             // 
             // radioButton17
             // 
@@ -1270,7 +1270,7 @@ namespace WELRONIA.Mivedex.SWRC
             this.radioButton17.TabStop = true;
             this.radioButton17.Tag = "1";
             this.radioButton17.UseVisualStyleBackColor = true;
-            this.radioButton17.CheckedChanged += new System.EventHandler(this.radioButton16_CheckedChanged);
+            this.radioButton17.CheckedChanged += new System.EventHandler(this.radioButtonWipeWashPump_CheckedChanged);
             // 
             // tabPageGeneral
             // 
@@ -1338,7 +1338,7 @@ namespace WELRONIA.Mivedex.SWRC
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "ConfigurationForm";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ConfigurationForm_FormClosing);
-            this.Load += new System.EventHandler(this.FormConfiguration_Load);
+            this.Load += new System.EventHandler(this.ConfigurationForm_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.tabControl1.ResumeLayout(false);

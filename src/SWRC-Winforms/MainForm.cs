@@ -157,7 +157,7 @@ namespace WELRONIA.Mivedex.SWRC
             dontCheckRelayUse = false;
         }
 
-        private void FormConfiguration_Load(object sender, EventArgs e)
+        private void ConfigurationForm_Load(object sender, EventArgs e)
         {
             if (!String.IsNullOrEmpty(Mivedex.SWRC.Properties.Settings.Default.LastUsedComPort))
             {
@@ -302,7 +302,7 @@ namespace WELRONIA.Mivedex.SWRC
 
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxFlashOverHighBeam_CheckedChanged(object sender, EventArgs e)
         {
             comboBoxFlashRelay.Enabled = !checkBoxFlashOverHighBeam.Checked;
             if (loading)
@@ -312,7 +312,7 @@ namespace WELRONIA.Mivedex.SWRC
             ConfigData.FlashRelay = checkBoxFlashOverHighBeam.Checked ? ConfigurationData.Relay.None : ConfigData.FlashRelay;
         }
 
-        private void radioButton16_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonWipeWashPump_CheckedChanged(object sender, EventArgs e)
         {
             if (!((RadioButton)sender).Checked)
             {
@@ -376,7 +376,7 @@ namespace WELRONIA.Mivedex.SWRC
             Download();
         }
 
-        private void radioButton6_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonWiper0Position_CheckedChanged(object sender, EventArgs e)
         {
             switch (ConfigData.Wiper0Position)
             {
