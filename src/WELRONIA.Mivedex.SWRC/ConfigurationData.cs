@@ -131,7 +131,7 @@ namespace WELRONIA.Mivedex.SWRC
 
         private void SetWipeWashAfterFlowTimeInMilisec(ushort time)
         {
-            this.WipeWashAfterFlowTime = ((double)time / 1000d);
+            this.WipeWashAfterFlowTime = time / 1000d;
         }
 
         private ushort GetWipeWashAfterFlowTimeInMilisec()
@@ -146,7 +146,7 @@ namespace WELRONIA.Mivedex.SWRC
 
         private void SetWiperIntervallTimeInMilisec(ushort time)
         {
-            this.WiperIntervallTime = ((double)time / 1000d);
+            this.WiperIntervallTime = time / 1000d;
         }
 
         private ushort GetWiperIntervallTimeInMilisec()
@@ -309,7 +309,7 @@ namespace WELRONIA.Mivedex.SWRC
 
         public int DecodeByteToEnumInt(byte data)
         {
-            return (int)(data >> 7);
+            return data >> 7;
         }
 
         public bool DecodeByteToBool(byte data)
