@@ -146,9 +146,6 @@ namespace WELRONIA.Mivedex.SWRC
             groupBoxWiperFunction.DataSource = ConfigData;
             groupBoxWiperFunction.ValueMember = "WiperContact";
 
-            groupBoxDimmedHeadlightStatus.DataSource = ConfigData;
-            groupBoxDimmedHeadlightStatus.ValueMember = "DimmedHeadlightsStatus";
-
             radioGroupBoxSidelights.DataSource = ConfigData;
             radioGroupBoxSidelights.ValueMember = "LightsFunction";
 
