@@ -39,6 +39,7 @@ namespace WELRONIA.Mivedex.SWRC
                 return;
             }
             ConfigData.WarningBlinkerRelay = checkBoxWarningBlinkerOverRL.Checked ? ConfigurationData.Relay.None : ConfigData.WarningBlinkerRelay;
+            configurationDataBindingSource.ResetBindings(false);
         }
 
         private void radioButtonWiperIntervalByTimer_CheckedChanged(object sender, EventArgs e)
@@ -151,6 +152,8 @@ namespace WELRONIA.Mivedex.SWRC
 
             radioGroupBoxWiper0.DataSource = ConfigData;
             radioGroupBoxWiper0.ValueMember = "Wiper0Position";
+            textBoxWiperIntervalTime.DataBindings["Text"].FormattingEnabled = true;
+            textBoxAfterflowTimer.DataBindings["Text"].FormattingEnabled = true;
             dontCheckRelayUse = false;
         }
 
@@ -307,6 +310,7 @@ namespace WELRONIA.Mivedex.SWRC
                 return;
             }
             ConfigData.FlashRelay = checkBoxFlashOverHighBeam.Checked ? ConfigurationData.Relay.None : ConfigData.FlashRelay;
+            configurationDataBindingSource.ResetBindings(false);
         }
 
         private void radioButtonWipeWashPump_CheckedChanged(object sender, EventArgs e)

@@ -82,6 +82,30 @@ namespace SWRC.Tests
         }
 
         [Fact]
+        public void OverTheBlinkerRelaysFreesTheWarningBlinkerRelay()
+        {
+            this.Get<ComboBox>("comboBoxWarningBlinkerRelay").SelectedIndex = 4;
+            this.Get<CheckBox>("checkBoxWarningBlinkerOverRL").Checked = true;
+
+            Assert.Equal("None", this.Get<ComboBox>("comboBoxWarningBlinkerRelay").Text);
+            Assert.Empty(Answer(() => this.Get<ComboBox>("comboBox6").SelectedIndex = 4));
+            Assert.Equal(ConfigurationData.Relay.K4, this.Config.BlinkerRightRelay);
+        }
+
+        [Fact]
+        public void EmptyingTheIntervalTimeKeepsTheFormAndTakesTheNextValue()
+        {
+            this.ShowTab("tabPageWiper");
+            this.Get<RadioButton>("radioButtonWiperIntervalByTimer").PerformClick();
+
+            this.Get<TextBox>("textBoxWiperIntervalTime").Text = "";
+            this.Get<TextBox>("textBoxWiperIntervalTime").Text = "12";
+
+            Assert.True(this.form.Visible);
+            Assert.Equal(12d, this.Config.WiperIntervallTime);
+        }
+
+        [Fact]
         public void AndOrSetsTheHighBeamComboFunctionOnly()
         {
             this.ShowTab("tabPageLight");
