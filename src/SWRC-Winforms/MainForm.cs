@@ -429,6 +429,7 @@ namespace WELRONIA.Mivedex.SWRC
             comPort.DataBits = 8;
             comPort.StopBits = StopBits.One;
             comPort.Parity = Parity.None;
+            comPort.DataReceived -= comPort_DataReceived;
             comPort.DataReceived += comPort_DataReceived;
             comPort.ReadBufferSize = 48;
         }
@@ -502,6 +503,7 @@ namespace WELRONIA.Mivedex.SWRC
                     {
                         comPort.Close();
                     }
+                    return false;
                 }
             }
             catch (Exception e)

@@ -84,8 +84,10 @@ namespace SWRC.Tests
             {
                 this.ChoosePort(Pty.Link);
                 ConfigurationData before = this.Config;
+                bool read = true;
 
-                Assert.Equal(new[] { "The unit did not answer in time." }, Answer(() => this.Click("loadUploadToolStripMenuItem")));
+                Assert.Equal(new[] { "The unit did not answer in time." }, Answer(() => read = this.form.Download()));
+                Assert.False(read);
                 Assert.Same(before, this.Config);
             }
         }
